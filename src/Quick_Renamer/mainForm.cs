@@ -229,7 +229,7 @@ namespace Quick_Anime_Renamer {
                 try {
                     string correctDir = dirTextBox.Text; //static link for ListBox
                     foreach( var item in checkedItems ) { //renaming with simple name (media title convention)
-                        File.Move( correctDir + @"\" + item.ToString(), correctDir + @"\" + ConvertToSimple( item.ToString() ) ); // acctuall renaming 
+                        File.Move( Path.Combine( correctDir, item.ToString() ), Path.Combine( correctDir, ConvertToSimple( item.ToString() ) ) ); // acctuall renaming 
                         i++;
                     } //error handling
                 } catch( Exception ex ) {
@@ -269,7 +269,7 @@ namespace Quick_Anime_Renamer {
                         string stripTheExt = item.ToString();
                         string theExt = Path.GetExtension( stripTheExt );
                         stripTheExt = stripTheExt.Remove( stripTheExt.IndexOf( theExt ), theExt.Length );
-                        File.Move( correctDir + @"\" + item.ToString(), correctDir + @"\" + stripTheExt.Replace( includeFiles, replaceThisFiles ) + theExt ); // acctuall renaming 
+                        File.Move( Path.Combine( correctDir, item.ToString() ), Path.Combine( correctDir, stripTheExt.Replace( includeFiles, replaceThisFiles ) + theExt ) ); // acctuall renaming 
                         i++;
                     } //error handling
                 } catch( Exception ex ) {

@@ -1,4 +1,6 @@
 using System;
+using System.Collections.Generic;
+using System.IO;
 using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
@@ -26,6 +28,40 @@ namespace Quick_Renamer.Tests {
             return (T)form.Controls.Find( name, true ).Single();
         }
 
+        // Clicks the button; every box or dialog it opens is closed with its OK button. Returns their titles.
+        static List<string> Click( Form form, string button ) {
+            var shown = new List<string>();
+            var closer = new Timer { Interval = 100 };
+            closer.Tick += ( s, e ) => {
+                foreach( Form box in Application.OpenForms.Cast<Form>().Where( f => f != form ).ToList() ) {
+                    shown.Add( box.Text );
+                    box.Controls.OfType<Button>().Single( b => b.Text == "OK" ).PerformClick();
+                }
+            };
+            closer.Start();
+            try { Find<Button>( form, button ).PerformClick(); } finally { closer.Dispose(); }
+            return shown;
+        }
+
+        static string MakeFolder( params string[] names ) {
+            string dir = Path.Combine( Path.GetTempPath(), Path.GetRandomFileName() );
+            Directory.CreateDirectory( dir );
+            foreach( string name in names ) File.WriteAllText( Path.Combine( dir, name ), "" );
+            return dir;
+        }
+
+        static CheckedListBox OpenFolder( Form form, string dir, params string[] check ) {
+            Find<TextBox>( form, "dirTextBox" ).Text = dir;
+            Click( form, "acceptButton" );
+            var files = Find<CheckedListBox>( form, "fileListBox" );
+            foreach( string name in check ) files.SetItemChecked( files.Items.IndexOf( name ), true );
+            return files;
+        }
+
+        static string[] Sorted( IEnumerable<object> items ) {
+            return items.Select( item => item.ToString() ).OrderBy( name => name, StringComparer.Ordinal ).ToArray();
+        }
+
         [Fact]
         public void WindowOpensWithItsTabsAndEscCloses() {
             RunWindow( form => {
@@ -39,6 +75,32 @@ namespace Quick_Renamer.Tests {
                 var escape = Message.Create( box.Handle, 0x100, (IntPtr)Keys.Escape, IntPtr.Zero );
                 typeof( Control ).GetMethod( "ProcessKeyMessage", BindingFlags.NonPublic | BindingFlags.Instance ).Invoke( box, new object[] { escape } );
                 Assert.False( form.Visible );
+            } );
+        }
+
+        [Fact]
+        public void QuickApplyRenamesTheCheckedFiles() {
+            string dir = MakeFolder( "[Group] Show_Name - 01 (1080p) [ABCD].mkv", "Other.Show.2012.BDRip.x264.avi" );
+            RunWindow( form => {
+                OpenFolder( form, dir );
+                Click( form, "buttonX4" );
+                Assert.Single( Click( form, "buttonX2" ) );
+                var renamed = new[] { "Other Show.avi", "Show Name - 01.mkv" };
+                Assert.Equal( renamed, Sorted( Directory.GetFiles( dir ).Select( Path.GetFileName ) ) );
+                Assert.Equal( renamed, Sorted( Find<CheckedListBox>( form, "fileListBox" ).Items.Cast<object>() ) );
+            } );
+        }
+
+        [Fact]
+        public void SearchAndReplaceApplyRenamesTheCheckedFiles() {
+            string dir = MakeFolder( "Show ep1.mkv", "Show ep2.avi", "Other ep3.mp4" );
+            RunWindow( form => {
+                OpenFolder( form, dir, "Show ep1.mkv", "Show ep2.avi" );
+                Find<TabControl>( form, "mainTabControl" ).SelectedIndex = 1;
+                Find<TextBox>( form, "findTextBox" ).Text = "ep";
+                Find<TextBox>( form, "replaceTextBox" ).Text = "- 0";
+                Assert.Single( Click( form, "buttonX3" ) );
+                Assert.Equal( new[] { "Other ep3.mp4", "Show - 01.mkv", "Show - 02.avi" }, Sorted( Directory.GetFiles( dir ).Select( Path.GetFileName ) ) );
             } );
         }
     }
