@@ -62,6 +62,10 @@ namespace Quick_Renamer.Tests {
             return items.Select( item => item.ToString() ).OrderBy( name => name, StringComparer.Ordinal ).ToArray();
         }
 
+        static string[] Preview( Form form ) {
+            return Sorted( Find<ListBox>( form, "previewListBox" ).Items.Cast<object>() );
+        }
+
         [Fact]
         public void WindowOpensWithItsTabsAndEscCloses() {
             RunWindow( form => {
@@ -79,6 +83,58 @@ namespace Quick_Renamer.Tests {
         }
 
         [Fact]
+        public void TypedFolderEnablesOkWhichListsItsFiles() {
+            string dir = MakeFolder( "a.mkv", "b.avi" );
+            RunWindow( form => {
+                Find<TextBox>( form, "dirTextBox" ).Text = Path.Combine( dir, "missing" );
+                Assert.False( Find<Button>( form, "acceptButton" ).Enabled );
+                var files = OpenFolder( form, dir );
+                Assert.True( Find<Button>( form, "acceptButton" ).Enabled );
+                Assert.Equal( new[] { "a.mkv", "b.avi" }, Sorted( files.Items.Cast<object>() ) );
+            } );
+        }
+
+        [Fact]
+        public void BrowsePicksAFolderAndListsItsFiles() {
+            string dir = MakeFolder( "a.mkv" );
+            RunWindow( form => {
+                // The dialog opens on this folder; the closer presses its OK button, as a user accepting it.
+                var dialog = (FolderBrowserDialog)form.GetType().GetField( "folderDialog", BindingFlags.NonPublic | BindingFlags.Instance ).GetValue( form );
+                dialog.SelectedPath = dir;
+                Assert.Equal( new[] { "Browse For Folder" }, Click( form, "browseButton" ) );
+                Assert.Equal( dir, Find<TextBox>( form, "dirTextBox" ).Text );
+                Assert.Equal( new[] { "a.mkv" }, Sorted( Find<CheckedListBox>( form, "fileListBox" ).Items.Cast<object>() ) );
+            } );
+        }
+
+        [Fact]
+        public void SelectAllAndSelectNoneCheckEveryFile() {
+            string dir = MakeFolder( "a.mkv", "b.avi", "c.mp4" );
+            RunWindow( form => {
+                var files = OpenFolder( form, dir, "a.mkv" );
+                Click( form, "buttonX4" );
+                Assert.Equal( 3, files.CheckedItems.Count );
+                Click( form, "buttonX5" );
+                Assert.Empty( files.CheckedItems );
+            } );
+        }
+
+        [Fact]
+        public void QuickPreviewStripsTheCheckedNamesAsTheBoxesSay() {
+            string dir = MakeFolder( "[Group] Show_Name - 01 (1080p) {v2}.mkv", "Other.Show.1999.DVDRip.720p.BDRip.x264.avi", "Unchecked 2012.mp4" );
+            RunWindow( form => {
+                OpenFolder( form, dir, "[Group] Show_Name - 01 (1080p) {v2}.mkv", "Other.Show.1999.DVDRip.720p.BDRip.x264.avi" );
+                Assert.Empty( Click( form, "previewButton" ) );
+                Assert.Equal( new[] { "Other Show.avi", "Show Name - 01.mkv" }, Preview( form ) );
+
+                foreach( string box in new[] { "bracketsCheckBox", "parenthesisCheckBox", "curlyBracketCheckBox", "replaceUnderscoreCheckBox", "replacePeriodCheckBox", "resolution", "dvdbd", "x264", "year" } )
+                    Find<CheckBox>( form, box ).Checked = false;
+                Click( form, "previewButton" );
+                Assert.Equal( new[] { "Other.Show.1999.DVDRip.720p.BDRip.x264.avi", "[Group] Show_Name - 01 (1080p) {v2}.mkv" }, Preview( form ) );
+            } );
+        }
+
+        [Fact]
         public void QuickApplyRenamesTheCheckedFiles() {
             string dir = MakeFolder( "[Group] Show_Name - 01 (1080p) [ABCD].mkv", "Other.Show.2012.BDRip.x264.avi" );
             RunWindow( form => {
@@ -92,6 +148,19 @@ namespace Quick_Renamer.Tests {
         }
 
         [Fact]
+        public void SearchAndReplacePreviewChangesTheNamesNotTheExtension() {
+            string dir = MakeFolder( "mkv talk.mkv", "mkv.mkv" );
+            RunWindow( form => {
+                OpenFolder( form, dir, "mkv talk.mkv", "mkv.mkv" );
+                Find<TabControl>( form, "mainTabControl" ).SelectedIndex = 1;
+                Find<TextBox>( form, "findTextBox" ).Text = "mkv";
+                Find<TextBox>( form, "replaceTextBox" ).Text = "MKV";
+                Assert.Empty( Click( form, "buttonX1" ) );
+                Assert.Equal( new[] { "MKV talk.mkv", "MKV.mkv" }, Preview( form ) );
+            } );
+        }
+
+        [Fact]
         public void SearchAndReplaceApplyRenamesTheCheckedFiles() {
             string dir = MakeFolder( "Show ep1.mkv", "Show ep2.avi", "Other ep3.mp4" );
             RunWindow( form => {
@@ -101,6 +170,32 @@ namespace Quick_Renamer.Tests {
                 Find<TextBox>( form, "replaceTextBox" ).Text = "- 0";
                 Assert.Single( Click( form, "buttonX3" ) );
                 Assert.Equal( new[] { "Other ep3.mp4", "Show - 01.mkv", "Show - 02.avi" }, Sorted( Directory.GetFiles( dir ).Select( Path.GetFileName ) ) );
+            } );
+        }
+
+        [Fact]
+        public void PreviewsWithoutWhatTheyNeedShowTheirMessageAndChangeNothing() {
+            string dir = MakeFolder( "[x] a.mkv" );
+            RunWindow( form => {
+                OpenFolder( form, dir );
+                Assert.Equal( new[] { "Error" }, Click( form, "previewButton" ) );
+                Assert.Empty( Preview( form ) );
+
+                Find<CheckedListBox>( form, "fileListBox" ).SetItemChecked( 0, true );
+                Find<TabControl>( form, "mainTabControl" ).SelectedIndex = 1;
+                Find<TextBox>( form, "replaceTextBox" ).Text = "b";
+                Assert.Equal( new[] { "Error" }, Click( form, "buttonX1" ) );
+                Assert.Empty( Preview( form ) );
+            } );
+        }
+
+        [Fact]
+        public void AboutTabShowsTheVersion() {
+            RunWindow( form => {
+                Find<TabControl>( form, "superTabControl1" ).SelectedIndex = 1;
+                var version = Find<TextBox>( form, "textBoxX1" );
+                Assert.True( version.Visible );
+                Assert.StartsWith( "Version: 2.5.1.1_Stable", version.Text );
             } );
         }
     }
