@@ -62,6 +62,12 @@ namespace Quick_Renamer.Tests {
             return items.Select( item => item.ToString() ).OrderBy( name => name, StringComparer.Ordinal ).ToArray();
         }
 
+        static void SearchAndReplace( Form form, string find, string replace ) {
+            Find<TabControl>( form, "mainTabControl" ).SelectedIndex = 1;
+            Find<TextBox>( form, "findTextBox" ).Text = find;
+            Find<TextBox>( form, "replaceTextBox" ).Text = replace;
+        }
+
         static string[] Preview( Form form ) {
             return Sorted( Find<ListBox>( form, "previewListBox" ).Items.Cast<object>() );
         }
@@ -152,9 +158,7 @@ namespace Quick_Renamer.Tests {
             string dir = MakeFolder( "mkv talk.mkv", "mkv.mkv" );
             RunWindow( form => {
                 OpenFolder( form, dir, "mkv talk.mkv", "mkv.mkv" );
-                Find<TabControl>( form, "mainTabControl" ).SelectedIndex = 1;
-                Find<TextBox>( form, "findTextBox" ).Text = "mkv";
-                Find<TextBox>( form, "replaceTextBox" ).Text = "MKV";
+                SearchAndReplace( form, "mkv", "MKV" );
                 Assert.Empty( Click( form, "buttonX1" ) );
                 Assert.Equal( new[] { "MKV talk.mkv", "MKV.mkv" }, Preview( form ) );
             } );
@@ -165,9 +169,7 @@ namespace Quick_Renamer.Tests {
             string dir = MakeFolder( "Show ep1.mkv", "Show ep2.avi", "Other ep3.mp4" );
             RunWindow( form => {
                 OpenFolder( form, dir, "Show ep1.mkv", "Show ep2.avi" );
-                Find<TabControl>( form, "mainTabControl" ).SelectedIndex = 1;
-                Find<TextBox>( form, "findTextBox" ).Text = "ep";
-                Find<TextBox>( form, "replaceTextBox" ).Text = "- 0";
+                SearchAndReplace( form, "ep", "- 0" );
                 Assert.Single( Click( form, "buttonX3" ) );
                 Assert.Equal( new[] { "Other ep3.mp4", "Show - 01.mkv", "Show - 02.avi" }, Sorted( Directory.GetFiles( dir ).Select( Path.GetFileName ) ) );
             } );
@@ -182,8 +184,7 @@ namespace Quick_Renamer.Tests {
                 Assert.Empty( Preview( form ) );
 
                 Find<CheckedListBox>( form, "fileListBox" ).SetItemChecked( 0, true );
-                Find<TabControl>( form, "mainTabControl" ).SelectedIndex = 1;
-                Find<TextBox>( form, "replaceTextBox" ).Text = "b";
+                SearchAndReplace( form, "", "b" );
                 Assert.Equal( new[] { "Error" }, Click( form, "buttonX1" ) );
                 Assert.Empty( Preview( form ) );
             } );
