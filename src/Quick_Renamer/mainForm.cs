@@ -42,18 +42,18 @@ namespace Quick_Anime_Renamer {
             orig = orig.Remove( orig.IndexOf( ext ), ext.Length );
             //if statements som sjekker hvilken avkrysningsbokser som er avkrysset og slettet valgt innhold i tittelen
             if( bracketsCheckBox.Checked ) {
-                while( ( orig.IndexOf( "[" ) != -1 ) & ( orig.IndexOf( "]" ) != -1 ) ) {
-                    orig = orig.Replace( orig.Substring( orig.IndexOf( "[" ), orig.IndexOf( "]" ) - orig.IndexOf( "[" ) + 1 ), "" );
+                while( ( orig.IndexOf( "[" ) != -1 ) && ( orig.IndexOf( "]", orig.IndexOf( "[" ) ) != -1 ) ) {
+                    orig = orig.Replace( orig.Substring( orig.IndexOf( "[" ), orig.IndexOf( "]", orig.IndexOf( "[" ) ) - orig.IndexOf( "[" ) + 1 ), "" );
                 }
             }
             if( parenthesisCheckBox.Checked ) {
-                while( ( orig.IndexOf( "(" ) != -1 ) & ( orig.IndexOf( ")" ) != -1 ) ) {
-                    orig = orig.Replace( orig.Substring( orig.IndexOf( "(" ), orig.IndexOf( ")" ) - orig.IndexOf( "(" ) + 1 ), "" );
+                while( ( orig.IndexOf( "(" ) != -1 ) && ( orig.IndexOf( ")", orig.IndexOf( "(" ) ) != -1 ) ) {
+                    orig = orig.Replace( orig.Substring( orig.IndexOf( "(" ), orig.IndexOf( ")", orig.IndexOf( "(" ) ) - orig.IndexOf( "(" ) + 1 ), "" );
                 }
             }
             if( curlyBracketCheckBox.Checked ) {
-                while( ( orig.IndexOf( "{" ) != -1 ) & ( orig.IndexOf( "}" ) != -1 ) ) {
-                    orig = orig.Replace( orig.Substring( orig.IndexOf( "{" ), orig.IndexOf( "}" ) - orig.IndexOf( "{" ) + 1 ), "" );
+                while( ( orig.IndexOf( "{" ) != -1 ) && ( orig.IndexOf( "}", orig.IndexOf( "{" ) ) != -1 ) ) {
+                    orig = orig.Replace( orig.Substring( orig.IndexOf( "{" ), orig.IndexOf( "}", orig.IndexOf( "{" ) ) - orig.IndexOf( "{" ) + 1 ), "" );
                 }
             }
             if( replaceUnderscoreCheckBox.Checked ) orig = orig.Replace( "_", " " ); //fjerner understrek i tilfelle det skulle forekomme

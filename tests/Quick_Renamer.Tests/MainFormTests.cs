@@ -127,16 +127,17 @@ namespace Quick_Renamer.Tests {
 
         [Fact]
         public void QuickPreviewStripsTheCheckedNamesAsTheBoxesSay() {
-            string dir = MakeFolder( "[Group] Show_Name - 01 (1080p) {v2}.mkv", "Other.Show.1999.DVDRip.720p.BDRip.x264.avi", "Unchecked 2012.mp4" );
+            // A closing bracket before its opening one stays; the pair after it goes.
+            string dir = MakeFolder( "[Group] Show_Name - 01 (1080p) {v2}.mkv", "Other.Show.1999.DVDRip.720p.BDRip.x264.avi", "Show] Name) Part} 2 [Group] (1080p) {v2}.mkv", "Unchecked 2012.mp4" );
             RunWindow( form => {
-                OpenFolder( form, dir, "[Group] Show_Name - 01 (1080p) {v2}.mkv", "Other.Show.1999.DVDRip.720p.BDRip.x264.avi" );
+                OpenFolder( form, dir, "[Group] Show_Name - 01 (1080p) {v2}.mkv", "Other.Show.1999.DVDRip.720p.BDRip.x264.avi", "Show] Name) Part} 2 [Group] (1080p) {v2}.mkv" );
                 Assert.Empty( Click( form, "previewButton" ) );
-                Assert.Equal( new[] { "Other Show.avi", "Show Name - 01.mkv" }, Preview( form ) );
+                Assert.Equal( new[] { "Other Show.avi", "Show Name - 01.mkv", "Show] Name) Part} 2.mkv" }, Preview( form ) );
 
                 foreach( string box in new[] { "bracketsCheckBox", "parenthesisCheckBox", "curlyBracketCheckBox", "replaceUnderscoreCheckBox", "replacePeriodCheckBox", "resolution", "dvdbd", "x264", "year" } )
                     Find<CheckBox>( form, box ).Checked = false;
                 Click( form, "previewButton" );
-                Assert.Equal( new[] { "Other.Show.1999.DVDRip.720p.BDRip.x264.avi", "[Group] Show_Name - 01 (1080p) {v2}.mkv" }, Preview( form ) );
+                Assert.Equal( new[] { "Other.Show.1999.DVDRip.720p.BDRip.x264.avi", "Show] Name) Part} 2 [Group] (1080p) {v2}.mkv", "[Group] Show_Name - 01 (1080p) {v2}.mkv" }, Preview( form ) );
             } );
         }
 
