@@ -192,7 +192,7 @@ namespace Quick_Anime_Renamer {
             this.dirTextBox.Name = "dirTextBox";
             this.dirTextBox.Size = new System.Drawing.Size(626, 27);
             this.dirTextBox.TabIndex = 10;
-            this.dirTextBox.TextChanged += new System.EventHandler(this.textBoxX3_TextChanged);
+            this.dirTextBox.TextChanged += new System.EventHandler(this.dirTextBox_TextChanged_1);
             // 
             // acceptButton
             // 
@@ -204,7 +204,7 @@ namespace Quick_Anime_Renamer {
             this.acceptButton.Size = new System.Drawing.Size(44, 27);
             this.acceptButton.TabIndex = 9;
             this.acceptButton.Text = "OK";
-            this.acceptButton.Click += new System.EventHandler(this.buttonX5_Click);
+            this.acceptButton.Click += new System.EventHandler(this.acceptButton_Click_1);
             // 
             // browseButton
             // 
@@ -216,7 +216,7 @@ namespace Quick_Anime_Renamer {
             this.browseButton.Size = new System.Drawing.Size(37, 27);
             this.browseButton.TabIndex = 8;
             this.browseButton.Text = "...";
-            this.browseButton.Click += new System.EventHandler(this.buttonX4_Click);
+            this.browseButton.Click += new System.EventHandler(this.browseButton_Click_1);
             // 
             // label3
             // 
@@ -328,7 +328,7 @@ namespace Quick_Anime_Renamer {
             this.previewButton.Size = new System.Drawing.Size(106, 30);
             this.previewButton.TabIndex = 2;
             this.previewButton.Text = "Preveiw";
-            this.previewButton.Click += new System.EventHandler(this.buttonX1_Click);
+            this.previewButton.Click += new System.EventHandler(this.previewButton_Click_1);
             // 
             // superTabItem2
             // 

@@ -214,7 +214,7 @@ namespace Quick_Anime_Renamer {
 
         }
 
-        private void buttonX1_Click( object sender, EventArgs e ) {
+        private void previewButton_Click_1( object sender, EventArgs e ) {
             System.Windows.Forms.CheckedListBox.CheckedItemCollection checkedItems = fileListBox.CheckedItems; //variable som henter checkedItems i fileListBox
             if( checkedItems.Count > 0 ) { //om checkedItems inneholder minst en item, blir innholdet filtrert gjennom med 'ConvertToSimple' og lagt til i previewListBox
                 previewListBox.Items.Clear(); // tømmer boksen
@@ -281,14 +281,14 @@ namespace Quick_Anime_Renamer {
             } else { MessageBox.Show( "1) Please check that the file contains the content u tried to find!\n2) Be sure that you have marked a file!", "Error", MessageBoxButtons.OK, MessageBoxIcon.Asterisk ); }
         }
 
-        private void buttonX4_Click( object sender, EventArgs e ) {
+        private void browseButton_Click_1( object sender, EventArgs e ) {
             if( folderDialog.ShowDialog() == DialogResult.OK && Directory.Exists( folderDialog.SelectedPath ) ) {
                 dirTextBox.Text = folderDialog.SelectedPath;
                 acceptButton.PerformClick();
             }
         }
 
-        private void buttonX5_Click( object sender, EventArgs e ) {
+        private void acceptButton_Click_1( object sender, EventArgs e ) {
             if( !Directory.Exists( dirTextBox.Text ) ) return;
             fileListBox.DataSource = Enumerable.ToList( Enumerable.Select( Directory.GetFiles( dirTextBox.Text ), file => Path.GetFileName( file ) ) );
 
@@ -306,7 +306,7 @@ namespace Quick_Anime_Renamer {
         private void fileListBox_SelectedIndexChanged( object sender, EventArgs e ) {
         }
 
-        private void textBoxX3_TextChanged( object sender, EventArgs e ) {
+        private void dirTextBox_TextChanged_1( object sender, EventArgs e ) {
             acceptButton.Enabled = Directory.Exists( dirTextBox.Text );
         }
 
