@@ -23,16 +23,16 @@ namespace Quick_Anime_Renamer {
             this.label2 = new System.Windows.Forms.Label();
             this.mainTabControl = new DevComponents.DotNetBar.SuperTabControl();
             this.superTabControlPanel2 = new DevComponents.DotNetBar.SuperTabControlPanel();
-            this.buttonX4 = new DevComponents.DotNetBar.ButtonX();
-            this.buttonX5 = new DevComponents.DotNetBar.ButtonX();
-            this.buttonX2 = new DevComponents.DotNetBar.ButtonX();
+            this.selectAllButton = new DevComponents.DotNetBar.ButtonX();
+            this.selectNoneButton = new DevComponents.DotNetBar.ButtonX();
+            this.applyButton = new DevComponents.DotNetBar.ButtonX();
             this.previewButton = new DevComponents.DotNetBar.ButtonX();
             this.superTabItem2 = new DevComponents.DotNetBar.SuperTabItem();
             this.superTabControlPanel3 = new DevComponents.DotNetBar.SuperTabControlPanel();
-            this.buttonX3 = new DevComponents.DotNetBar.ButtonX();
+            this.applyReplaceButton = new DevComponents.DotNetBar.ButtonX();
             this.replaceTextBox = new System.Windows.Forms.TextBox();
             this.label5 = new System.Windows.Forms.Label();
-            this.buttonX1 = new DevComponents.DotNetBar.ButtonX();
+            this.previewReplaceButton = new DevComponents.DotNetBar.ButtonX();
             this.findTextBox = new System.Windows.Forms.TextBox();
             this.Label4 = new System.Windows.Forms.Label();
             this.superTabItem3 = new DevComponents.DotNetBar.SuperTabItem();
@@ -271,9 +271,9 @@ namespace Quick_Anime_Renamer {
             // 
             // superTabControlPanel2
             // 
-            this.superTabControlPanel2.Controls.Add(this.buttonX4);
-            this.superTabControlPanel2.Controls.Add(this.buttonX5);
-            this.superTabControlPanel2.Controls.Add(this.buttonX2);
+            this.superTabControlPanel2.Controls.Add(this.selectAllButton);
+            this.superTabControlPanel2.Controls.Add(this.selectNoneButton);
+            this.superTabControlPanel2.Controls.Add(this.applyButton);
             this.superTabControlPanel2.Controls.Add(this.previewButton);
             this.superTabControlPanel2.Dock = System.Windows.Forms.DockStyle.Fill;
             this.superTabControlPanel2.Location = new System.Drawing.Point(0, 30);
@@ -282,41 +282,41 @@ namespace Quick_Anime_Renamer {
             this.superTabControlPanel2.TabIndex = 1;
             this.superTabControlPanel2.TabItem = this.superTabItem2;
             // 
-            // buttonX4
+            // selectAllButton
             // 
-            this.buttonX4.AccessibleRole = System.Windows.Forms.AccessibleRole.PushButton;
-            this.buttonX4.ColorTable = DevComponents.DotNetBar.eButtonColor.Office2007WithBackground;
-            this.buttonX4.Font = new System.Drawing.Font("Segoe UI", 11.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.buttonX4.Location = new System.Drawing.Point(11, 35);
-            this.buttonX4.Name = "buttonX4";
-            this.buttonX4.Size = new System.Drawing.Size(91, 30);
-            this.buttonX4.TabIndex = 0;
-            this.buttonX4.Text = "Select All";
-            this.buttonX4.Click += new System.EventHandler(this.buttonX4_Click_1);
+            this.selectAllButton.AccessibleRole = System.Windows.Forms.AccessibleRole.PushButton;
+            this.selectAllButton.ColorTable = DevComponents.DotNetBar.eButtonColor.Office2007WithBackground;
+            this.selectAllButton.Font = new System.Drawing.Font("Segoe UI", 11.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.selectAllButton.Location = new System.Drawing.Point(11, 35);
+            this.selectAllButton.Name = "selectAllButton";
+            this.selectAllButton.Size = new System.Drawing.Size(91, 30);
+            this.selectAllButton.TabIndex = 0;
+            this.selectAllButton.Text = "Select All";
+            this.selectAllButton.Click += new System.EventHandler(this.selectAllButton_Click);
             // 
-            // buttonX5
+            // selectNoneButton
             // 
-            this.buttonX5.AccessibleRole = System.Windows.Forms.AccessibleRole.PushButton;
-            this.buttonX5.ColorTable = DevComponents.DotNetBar.eButtonColor.Office2007WithBackground;
-            this.buttonX5.Font = new System.Drawing.Font("Segoe UI", 11.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.buttonX5.Location = new System.Drawing.Point(108, 35);
-            this.buttonX5.Name = "buttonX5";
-            this.buttonX5.Size = new System.Drawing.Size(102, 30);
-            this.buttonX5.TabIndex = 0;
-            this.buttonX5.Text = "Select None";
-            this.buttonX5.Click += new System.EventHandler(this.buttonX5_Click_1);
+            this.selectNoneButton.AccessibleRole = System.Windows.Forms.AccessibleRole.PushButton;
+            this.selectNoneButton.ColorTable = DevComponents.DotNetBar.eButtonColor.Office2007WithBackground;
+            this.selectNoneButton.Font = new System.Drawing.Font("Segoe UI", 11.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.selectNoneButton.Location = new System.Drawing.Point(108, 35);
+            this.selectNoneButton.Name = "selectNoneButton";
+            this.selectNoneButton.Size = new System.Drawing.Size(102, 30);
+            this.selectNoneButton.TabIndex = 0;
+            this.selectNoneButton.Text = "Select None";
+            this.selectNoneButton.Click += new System.EventHandler(this.selectNoneButton_Click);
             // 
-            // buttonX2
+            // applyButton
             // 
-            this.buttonX2.AccessibleRole = System.Windows.Forms.AccessibleRole.PushButton;
-            this.buttonX2.ColorTable = DevComponents.DotNetBar.eButtonColor.Office2007WithBackground;
-            this.buttonX2.Font = new System.Drawing.Font("Segoe UI", 11.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.buttonX2.Location = new System.Drawing.Point(763, 35);
-            this.buttonX2.Name = "buttonX2";
-            this.buttonX2.Size = new System.Drawing.Size(97, 30);
-            this.buttonX2.TabIndex = 0;
-            this.buttonX2.Text = "Apply";
-            this.buttonX2.Click += new System.EventHandler(this.buttonX2_Click);
+            this.applyButton.AccessibleRole = System.Windows.Forms.AccessibleRole.PushButton;
+            this.applyButton.ColorTable = DevComponents.DotNetBar.eButtonColor.Office2007WithBackground;
+            this.applyButton.Font = new System.Drawing.Font("Segoe UI", 11.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.applyButton.Location = new System.Drawing.Point(763, 35);
+            this.applyButton.Name = "applyButton";
+            this.applyButton.Size = new System.Drawing.Size(97, 30);
+            this.applyButton.TabIndex = 0;
+            this.applyButton.Text = "Apply";
+            this.applyButton.Click += new System.EventHandler(this.applyButton_Click_1);
             // 
             // previewButton
             // 
@@ -339,10 +339,10 @@ namespace Quick_Anime_Renamer {
             // 
             // superTabControlPanel3
             // 
-            this.superTabControlPanel3.Controls.Add(this.buttonX3);
+            this.superTabControlPanel3.Controls.Add(this.applyReplaceButton);
             this.superTabControlPanel3.Controls.Add(this.replaceTextBox);
             this.superTabControlPanel3.Controls.Add(this.label5);
-            this.superTabControlPanel3.Controls.Add(this.buttonX1);
+            this.superTabControlPanel3.Controls.Add(this.previewReplaceButton);
             this.superTabControlPanel3.Controls.Add(this.findTextBox);
             this.superTabControlPanel3.Controls.Add(this.Label4);
             this.superTabControlPanel3.Dock = System.Windows.Forms.DockStyle.Fill;
@@ -353,17 +353,17 @@ namespace Quick_Anime_Renamer {
             this.superTabControlPanel3.TabItem = this.superTabItem3;
             this.superTabControlPanel3.Click += new System.EventHandler(this.superTabControlPanel3_Click);
             // 
-            // buttonX3
+            // applyReplaceButton
             // 
-            this.buttonX3.AccessibleRole = System.Windows.Forms.AccessibleRole.PushButton;
-            this.buttonX3.ColorTable = DevComponents.DotNetBar.eButtonColor.Office2007WithBackground;
-            this.buttonX3.Font = new System.Drawing.Font("Segoe UI", 11.25F);
-            this.buttonX3.Location = new System.Drawing.Point(781, 20);
-            this.buttonX3.Name = "buttonX3";
-            this.buttonX3.Size = new System.Drawing.Size(75, 30);
-            this.buttonX3.TabIndex = 0;
-            this.buttonX3.Text = "Apply";
-            this.buttonX3.Click += new System.EventHandler(this.buttonX3_Click);
+            this.applyReplaceButton.AccessibleRole = System.Windows.Forms.AccessibleRole.PushButton;
+            this.applyReplaceButton.ColorTable = DevComponents.DotNetBar.eButtonColor.Office2007WithBackground;
+            this.applyReplaceButton.Font = new System.Drawing.Font("Segoe UI", 11.25F);
+            this.applyReplaceButton.Location = new System.Drawing.Point(781, 20);
+            this.applyReplaceButton.Name = "applyReplaceButton";
+            this.applyReplaceButton.Size = new System.Drawing.Size(75, 30);
+            this.applyReplaceButton.TabIndex = 0;
+            this.applyReplaceButton.Text = "Apply";
+            this.applyReplaceButton.Click += new System.EventHandler(this.applyReplaceButton_Click_1);
             // 
             // replaceTextBox
             // 
@@ -382,17 +382,17 @@ namespace Quick_Anime_Renamer {
             this.label5.TabIndex = 0;
             this.label5.Text = "Find:";
             // 
-            // buttonX1
+            // previewReplaceButton
             // 
-            this.buttonX1.AccessibleRole = System.Windows.Forms.AccessibleRole.PushButton;
-            this.buttonX1.ColorTable = DevComponents.DotNetBar.eButtonColor.Office2007WithBackground;
-            this.buttonX1.Font = new System.Drawing.Font("Segoe UI", 11.25F);
-            this.buttonX1.Location = new System.Drawing.Point(648, 20);
-            this.buttonX1.Name = "buttonX1";
-            this.buttonX1.Size = new System.Drawing.Size(127, 30);
-            this.buttonX1.TabIndex = 6;
-            this.buttonX1.Text = "Preview";
-            this.buttonX1.Click += new System.EventHandler(this.buttonX1_Click_1);
+            this.previewReplaceButton.AccessibleRole = System.Windows.Forms.AccessibleRole.PushButton;
+            this.previewReplaceButton.ColorTable = DevComponents.DotNetBar.eButtonColor.Office2007WithBackground;
+            this.previewReplaceButton.Font = new System.Drawing.Font("Segoe UI", 11.25F);
+            this.previewReplaceButton.Location = new System.Drawing.Point(648, 20);
+            this.previewReplaceButton.Name = "previewReplaceButton";
+            this.previewReplaceButton.Size = new System.Drawing.Size(127, 30);
+            this.previewReplaceButton.TabIndex = 6;
+            this.previewReplaceButton.Text = "Preview";
+            this.previewReplaceButton.Click += new System.EventHandler(this.previewReplaceButton_Click_1);
             // 
             // findTextBox
             // 
@@ -671,10 +671,10 @@ namespace Quick_Anime_Renamer {
         private DevComponents.DotNetBar.SuperTabItem superTabItem2;
         private DevComponents.DotNetBar.SuperTabControlPanel superTabControlPanel3;
         private DevComponents.DotNetBar.SuperTabItem superTabItem3;
-        private DevComponents.DotNetBar.ButtonX buttonX2;
+        private DevComponents.DotNetBar.ButtonX applyButton;
         private DevComponents.DotNetBar.ButtonX previewButton;
-        private DevComponents.DotNetBar.ButtonX buttonX3;
-        private DevComponents.DotNetBar.ButtonX buttonX1;
+        private DevComponents.DotNetBar.ButtonX applyReplaceButton;
+        private DevComponents.DotNetBar.ButtonX previewReplaceButton;
         private System.Windows.Forms.Label label3;
         private System.Windows.Forms.Label label2;
         private DevComponents.DotNetBar.SuperTabControlPanel superTabControlPanel4;
@@ -685,8 +685,8 @@ namespace Quick_Anime_Renamer {
         private System.Windows.Forms.CheckedListBox fileListBox;
         private DevComponents.DotNetBar.Controls.TextBoxX dirTextBox;
         private DevComponents.DotNetBar.Controls.ReflectionImage reflectionImage1;
-        private DevComponents.DotNetBar.ButtonX buttonX4;
-        private DevComponents.DotNetBar.ButtonX buttonX5;
+        private DevComponents.DotNetBar.ButtonX selectAllButton;
+        private DevComponents.DotNetBar.ButtonX selectNoneButton;
         private System.Windows.Forms.PictureBox pictureBox1;
         internal System.Windows.Forms.CheckBox x264;
         internal System.Windows.Forms.CheckBox dvdbd;

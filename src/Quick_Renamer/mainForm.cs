@@ -222,7 +222,7 @@ namespace Quick_Anime_Renamer {
             } else { MessageBox.Show( "Please choose at least one of the files!", "Error", MessageBoxButtons.OK, MessageBoxIcon.Asterisk ); } //denne kjøres hvis det ikke er noen items i checkedItems
         }
 
-        private void buttonX2_Click( object sender, EventArgs e ) {
+        private void applyButton_Click_1( object sender, EventArgs e ) {
             System.Windows.Forms.CheckedListBox.CheckedItemCollection checkedItems = fileListBox.CheckedItems; //henter alle checkbitems og lagrer dem i checkedItems
             if( checkedItems.Count > 0 ) { //bekreftar om det er noen items i checkedItems med .Count property
                 int i = 0; //er med i messagebox for å fortelle hvor mange filer som har blitt navngivet på nytt
@@ -241,7 +241,7 @@ namespace Quick_Anime_Renamer {
             } else { MessageBox.Show( "Please choose at least one of the files!", "Error", MessageBoxButtons.OK, MessageBoxIcon.Asterisk ); } //denne kjøres hvis det ikke er noen items i checkedItems
         }
 
-        private void buttonX1_Click_1( object sender, EventArgs e ) {
+        private void previewReplaceButton_Click_1( object sender, EventArgs e ) {
             System.Windows.Forms.CheckedListBox.CheckedItemCollection checkedItems = fileListBox.CheckedItems; //henter sjekkede filer fra fileListBox
             string includeFiles = findTextBox.Text; //forespørsel fra 'findTextBox'
             string replaceThisFiles = replaceTextBox.Text; // erstatter 'includeFiles' med 'replaceTextBox
@@ -257,7 +257,7 @@ namespace Quick_Anime_Renamer {
             } else { MessageBox.Show( "1) Please check that the file contains the content u tried to find!\n2) Be sure that you have marked a file!", "Error", MessageBoxButtons.OK, MessageBoxIcon.Asterisk ); }
         }
 
-        private void buttonX3_Click( object sender, EventArgs e ) {
+        private void applyReplaceButton_Click_1( object sender, EventArgs e ) {
             System.Windows.Forms.CheckedListBox.CheckedItemCollection checkedItems = fileListBox.CheckedItems;
             string includeFiles = findTextBox.Text;
             string replaceThisFiles = replaceTextBox.Text;
@@ -318,11 +318,11 @@ namespace Quick_Anime_Renamer {
 
         }
 
-        private void buttonX4_Click_1( object sender, EventArgs e ) {
+        private void selectAllButton_Click( object sender, EventArgs e ) {
             for( int i = 0; i <= fileListBox.Items.Count - 1; i++ ) fileListBox.SetItemChecked( i, true );
         }
 
-        private void buttonX5_Click_1( object sender, EventArgs e ) {
+        private void selectNoneButton_Click( object sender, EventArgs e ) {
             for( int i = 0; i <= fileListBox.Items.Count - 1; i++ ) fileListBox.SetItemChecked( i, false );
         }
 

@@ -118,9 +118,9 @@ namespace Quick_Renamer.Tests {
             string dir = MakeFolder( "a.mkv", "b.avi", "c.mp4" );
             RunWindow( form => {
                 var files = OpenFolder( form, dir, "a.mkv" );
-                Click( form, "buttonX4" );
+                Click( form, "selectAllButton" );
                 Assert.Equal( 3, files.CheckedItems.Count );
-                Click( form, "buttonX5" );
+                Click( form, "selectNoneButton" );
                 Assert.Empty( files.CheckedItems );
             } );
         }
@@ -146,8 +146,8 @@ namespace Quick_Renamer.Tests {
             string dir = MakeFolder( "[Group] Show_Name - 01 (1080p) [ABCD].mkv", "Other.Show.2012.BDRip.x264.avi" );
             RunWindow( form => {
                 OpenFolder( form, dir );
-                Click( form, "buttonX4" );
-                Assert.Single( Click( form, "buttonX2" ) );
+                Click( form, "selectAllButton" );
+                Assert.Single( Click( form, "applyButton" ) );
                 var renamed = new[] { "Other Show.avi", "Show Name - 01.mkv" };
                 Assert.Equal( renamed, Sorted( Directory.GetFiles( dir ).Select( Path.GetFileName ) ) );
                 Assert.Equal( renamed, Sorted( Find<CheckedListBox>( form, "fileListBox" ).Items.Cast<object>() ) );
@@ -160,7 +160,7 @@ namespace Quick_Renamer.Tests {
             RunWindow( form => {
                 OpenFolder( form, dir, "mkv talk.mkv", "mkv.mkv" );
                 SearchAndReplace( form, "mkv", "MKV" );
-                Assert.Empty( Click( form, "buttonX1" ) );
+                Assert.Empty( Click( form, "previewReplaceButton" ) );
                 Assert.Equal( new[] { "MKV talk.mkv", "MKV.mkv" }, Preview( form ) );
             } );
         }
@@ -171,7 +171,7 @@ namespace Quick_Renamer.Tests {
             RunWindow( form => {
                 OpenFolder( form, dir, "Show ep1.mkv", "Show ep2.avi" );
                 SearchAndReplace( form, "ep", "- 0" );
-                Assert.Single( Click( form, "buttonX3" ) );
+                Assert.Single( Click( form, "applyReplaceButton" ) );
                 Assert.Equal( new[] { "Other ep3.mp4", "Show - 01.mkv", "Show - 02.avi" }, Sorted( Directory.GetFiles( dir ).Select( Path.GetFileName ) ) );
             } );
         }
@@ -186,7 +186,7 @@ namespace Quick_Renamer.Tests {
 
                 Find<CheckedListBox>( form, "fileListBox" ).SetItemChecked( 0, true );
                 SearchAndReplace( form, "", "b" );
-                Assert.Equal( new[] { "Error" }, Click( form, "buttonX1" ) );
+                Assert.Equal( new[] { "Error" }, Click( form, "previewReplaceButton" ) );
                 Assert.Empty( Preview( form ) );
             } );
         }
