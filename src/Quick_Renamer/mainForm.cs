@@ -124,7 +124,7 @@ namespace Quick_Anime_Renamer {
         //Informasjon; Henter alle filer i mappen og legger dem til i fileListBox
 
         private void acceptButton_Click( object sender, EventArgs e ) {
-            fileListBox.DataSource = Enumerable.ToList( Enumerable.Select( Directory.GetFiles( dirTextBox.Text ), file => Path.GetFileName( file ) ) );
+            fileListBox.DataSource = Directory.GetFiles( dirTextBox.Text ).Select( file => Path.GetFileName( file ) ).ToList();
         }
 
 
@@ -157,7 +157,7 @@ namespace Quick_Anime_Renamer {
                     MessageBox.Show( ex.Message, "Feil", MessageBoxButtons.OK, MessageBoxIcon.Hand );
                 } finally { // tell user that the renaming is successfull and update listbox
                     MessageBox.Show( "Navngiving av " + i.ToString() + " er ferdig!", "Ferdig!", MessageBoxButtons.OK, MessageBoxIcon.Asterisk );
-                    fileListBox.DataSource = Enumerable.ToList( Enumerable.Select( Directory.GetFiles( dirTextBox.Text ), file => Path.GetFileName( file ) ) ); ////oppdaterer listen med filene som finnes i mappen med en gang renaming er ferdig
+                    fileListBox.DataSource = Directory.GetFiles( dirTextBox.Text ).Select( file => Path.GetFileName( file ) ).ToList(); ////oppdaterer listen med filene som finnes i mappen med en gang renaming er ferdig
                 }
             } else { MessageBox.Show( "Velnligst velg minst en av filene fra listen!", "Feil", MessageBoxButtons.OK, MessageBoxIcon.Asterisk ); } //denne kjøres hvis det ikke er noen items i checkedItems
         }
@@ -204,7 +204,7 @@ namespace Quick_Anime_Renamer {
                     MessageBox.Show( ex.Message, "Error", MessageBoxButtons.OK, MessageBoxIcon.Hand );
                 } finally { // tell user that the renaming is successfull and update listbox
                     MessageBox.Show( "Renaming of " + i.ToString() + " files are complete!", "Done!", MessageBoxButtons.OK, MessageBoxIcon.Asterisk );
-                    fileListBox.DataSource = Enumerable.ToList( Enumerable.Select( Directory.GetFiles( dirTextBox.Text ), file => Path.GetFileName( file ) ) );
+                    fileListBox.DataSource = Directory.GetFiles( dirTextBox.Text ).Select( file => Path.GetFileName( file ) ).ToList();
                 }
             } else { MessageBox.Show( "1) Make sure there is a word to find!\n2) Make sure you selected at least one file!", "Error", MessageBoxButtons.OK, MessageBoxIcon.Asterisk ); }
 
@@ -236,7 +236,7 @@ namespace Quick_Anime_Renamer {
                     MessageBox.Show( ex.Message, "Error", MessageBoxButtons.OK, MessageBoxIcon.Hand );
                 } finally { // tell user that the renaming is successfull and update listbox
                     MessageBox.Show( "Renaming of " + i.ToString() + " is done!", "Done!", MessageBoxButtons.OK, MessageBoxIcon.Asterisk );
-                    fileListBox.DataSource = Enumerable.ToList( Enumerable.Select( Directory.GetFiles( dirTextBox.Text ), file => Path.GetFileName( file ) ) ); ////oppdaterer listen med filene som finnes i mappen med en gang renaming er ferdig
+                    fileListBox.DataSource = Directory.GetFiles( dirTextBox.Text ).Select( file => Path.GetFileName( file ) ).ToList(); ////oppdaterer listen med filene som finnes i mappen med en gang renaming er ferdig
                 }
             } else { MessageBox.Show( "Please choose at least one of the files!", "Error", MessageBoxButtons.OK, MessageBoxIcon.Asterisk ); } //denne kjøres hvis det ikke er noen items i checkedItems
         }
@@ -276,7 +276,7 @@ namespace Quick_Anime_Renamer {
                     MessageBox.Show( ex.Message, "Error", MessageBoxButtons.OK, MessageBoxIcon.Hand );
                 } finally { // tell user that the renaming is successfull and update listbox
                     MessageBox.Show( "Renaming of " + i.ToString() + " is done!", "Dpme!", MessageBoxButtons.OK, MessageBoxIcon.Asterisk );
-                    fileListBox.DataSource = Enumerable.ToList( Enumerable.Select( Directory.GetFiles( dirTextBox.Text ), file => Path.GetFileName( file ) ) );
+                    fileListBox.DataSource = Directory.GetFiles( dirTextBox.Text ).Select( file => Path.GetFileName( file ) ).ToList();
                 }
             } else { MessageBox.Show( "1) Please check that the file contains the content u tried to find!\n2) Be sure that you have marked a file!", "Error", MessageBoxButtons.OK, MessageBoxIcon.Asterisk ); }
         }
@@ -290,7 +290,7 @@ namespace Quick_Anime_Renamer {
 
         private void acceptButton_Click_1( object sender, EventArgs e ) {
             if( !Directory.Exists( dirTextBox.Text ) ) return;
-            fileListBox.DataSource = Enumerable.ToList( Enumerable.Select( Directory.GetFiles( dirTextBox.Text ), file => Path.GetFileName( file ) ) );
+            fileListBox.DataSource = Directory.GetFiles( dirTextBox.Text ).Select( file => Path.GetFileName( file ) ).ToList();
 
         }
 
